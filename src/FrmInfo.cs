@@ -76,7 +76,7 @@ namespace FontExport {
          AddTranslatorToList( "Portuguese by:", "Portuguese Translator (pt.translator@mail.example)", "mailto:pt.translator@mail.example"    );
          AddTranslatorToList( "Korean by:"  , "Korean Translator (ko.translator@mail.example)" , "mailto:ko.translator@mail.example"         );
          AddTranslatorToList( "Turkish by:" , "Turkish Translator (tr.translator@mail.example)", "mailto:tr.translator@mail.example"         );
-         AddTranslatorToList( "Urkainian by:", "Ukrainian Translator (uk.translator@mail.example)", "mailto:uk.translator@mail.example"      );
+         AddTranslatorToList( "Ukrainian by:", "Ukrainian Translator (uk.translator@mail.example)", "mailto:uk.translator@mail.example"      );
          AddTranslatorToList( "Polish by:"  , "Polish Translator (pl.translator@mail.example)" , "mailto:pl.translator@mail.example"         );
          AddTranslatorToList( "Russian by:" , "Russian Translator (ru.translator@mail.example)", "mailto:ru.translator@mail.example"         );
          AddTranslatorToList( "Danish by:"  , "da-translator (http://da-translator.example)"   , "http://da-translator.example"              );
