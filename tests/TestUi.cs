@@ -22,7 +22,7 @@ namespace FontExport.Tests {
          typeof( Control ).GetMethod( sMethod, BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( tControl, new object[] { tArgument } );
       }
 
-      // Answers the first open form that bWanted picks, from a timer on this thread, while a modal
+      // Answers the newest open form that bWanted picks, from a timer on this thread, while a modal
       // dialog runs. After ten seconds with no such form, every open form is closed.
       public static void Answer( Func<Form, bool> bWanted, Action<Form> tAnswer ) {
          Timer tTimer = new Timer { Interval = 200 };
