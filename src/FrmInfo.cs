@@ -20,7 +20,7 @@ namespace FontExport {
          m_tLanguage = tLanguage;
          m_tOptions  = tOptions;
 
-         this.Font = tFont;
+         this.Font = tFontAdjusted;
          // The translator controls must exist before the PnlTranslations loop below runs, or they
          // keep their hard-coded 9 pt Microsoft Sans Serif.
          BuildTranslatorList();

@@ -15,7 +15,7 @@ namespace FontExport.Tests {
          return new FrmInfo( tFont, new ClassInit( null ), m_tOptions );
       }
 
-      // J2: version, images, the 14 shuffled translator rows at their DPI rows, all in the passed family.
+      // J2: version, images, the 14 shuffled translator rows at their DPI rows, all in the passed family at the designed size.
       [Fact]
       public void OpensWithVersionShuffledTranslatorsAndThePassedFontFamily() {
          Font tFont = new Font( "DejaVu Serif", 10F );
@@ -33,8 +33,10 @@ namespace FontExport.Tests {
          }
          Assert.Equal( new[] { "Arabic", "Danish", "Dutch", "Greek", "Hungarian", "Italian", "Japanese", "Korean", "Polish", "Portuguese", "Russian", "Swedish", "Turkish", "Ukrainian" },
                        Languages( tInfo ).OrderBy( s => s ).Select( s => s.Replace( " by:", "" ) ) );
-         foreach( Control tControl in TestUi.Find( tInfo, "PnlBackground" ).Controls.Cast<Control>().Concat( tTranslations.Controls.Cast<Control>() ) ) {
+         // The passed 10 pt family at the designed 9 pt size, also where a control inherits the form's font.
+         foreach( Control tControl in TestUi.Find( tInfo, "PnlBackground" ).Controls.Cast<Control>().Concat( tTranslations.Controls.Cast<Control>() ).Concat( new[] { TestUi.Find( tInfo, "BtnOK" ) } ) ) {
             Assert.Equal( tFont.Name, tControl.Font.Name );
+            Assert.Equal( 9F, tControl.Font.Size );
          }
          Assert.NotEqual( Languages( tInfo ), Languages( OpenInfo( tFont ) ) );
       }
