@@ -15,7 +15,7 @@ namespace FontExport.Tests {
          return new FrmInfo( tFont, new ClassInit( null ), m_tOptions );
       }
 
-      // J2: version, images, the 14 shuffled translator rows at their DPI rows, all in the passed family at the designed size.
+      // Version, images, the 14 shuffled translator rows at their DPI rows, all in the passed family at the designed size.
       [Fact]
       public void OpensWithVersionShuffledTranslatorsAndThePassedFontFamily() {
          Font tFont = new Font( "DejaVu Serif", 10F );
@@ -45,7 +45,7 @@ namespace FontExport.Tests {
          return Enumerable.Range( 0, 14 ).Select( i => TestUi.Find( tInfo, "LblLanguage" + i ).Text ).ToList();
       }
 
-      // J3: a double-click hands the link to xdg-open, which hands it to $BROWSER; the Dutch row
+      // A double-click hands the link to xdg-open, which hands it to $BROWSER; the Dutch row
       // hands on nothing, and a translator link that fails to start is discarded.
       [Fact]
       public void DoubleClickHandsTheLinkToTheOpener() {
@@ -79,7 +79,7 @@ namespace FontExport.Tests {
          }
       }
 
-      // J4: Copy from a link's context menu puts the link's visible text on the clipboard.
+      // Copy from a link's context menu puts the link's visible text on the clipboard.
       [Fact]
       public void CopyPutsTheLinksTextOnTheClipboard() {
          FrmInfo tInfo = OpenInfo( SystemFonts.IconTitleFont );

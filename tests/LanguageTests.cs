@@ -19,7 +19,7 @@ namespace FontExport.Tests {
          }
       }
 
-      // J10: the file's texts replace the built-in ones; a missing key or file keeps the built-in text.
+      // The file's texts replace the built-in ones; a missing key or file keeps the built-in text.
       [Fact]
       public void LanguageFileTextsReplaceTheBuiltInTexts() {
          string sFile = Path.GetTempFileName();

@@ -32,7 +32,7 @@ namespace FontExport.Tests {
          TestUi.Raise( TestUi.Find( tForm, "PnlColor" + eType ), "OnClick", EventArgs.Empty );
       }
 
-      // J5: the stored options show, and the form wears the stored colours, the swatches excepted.
+      // The stored options show, and the form wears the stored colours, the swatches excepted.
       [Fact]
       public void OpensShowingAndWearingTheStoredOptions() {
          Color[] tColors = { Color.Red, Color.Orange, Color.Yellow, Color.Green, Color.Blue, Color.Purple, Color.Brown };
@@ -55,7 +55,7 @@ namespace FontExport.Tests {
          Assert.Equal( Color.Blue, TestUi.Find( tForm, "ChkClipboardAsText" ).ForeColor );
       }
 
-      // J6: OK on the colour dialog puts the colour on the swatch and the form at once; Cancel changes nothing.
+      // OK on the colour dialog puts the colour on the swatch and the form at once; Cancel changes nothing.
       [Fact]
       public void PickedColourRecoloursTheFormAndCancelKeepsIt() {
          FrmOptions tForm = OpenOptions( SystemFonts.IconTitleFont );
@@ -69,7 +69,7 @@ namespace FontExport.Tests {
          Assert.Equal( Color.Orange, TestUi.Find( tForm, "PnlBackground" ).BackColor );
       }
 
-      // J7: the reset button gives the light set, then the dark set, then the light set again.
+      // The reset button gives the light set, then the dark set, then the light set again.
       [Fact]
       public void ColourResetAlternatesLightAndDark() {
          m_tOptions.m_tFormColors.SetColor( ClassFormColors.ColorType.Panel, Color.Orange );
@@ -92,7 +92,7 @@ namespace FontExport.Tests {
          }
       }
 
-      // J8: the font reset goes back to the icon title font and clears the user-font flag.
+      // The font reset goes back to the icon title font and clears the user-font flag.
       [Fact]
       public void FontResetGoesBackToTheIconTitleFont() {
          m_tOptions.m_bUseFontSettings = true;
@@ -107,7 +107,7 @@ namespace FontExport.Tests {
          Assert.Equal( SystemFonts.IconTitleFont.Size, m_tOptions.m_fFontSize );
       }
 
-      // J9: StoreOptions writes the dialog's choices; before it, colour edits leave ClassOptions alone.
+      // StoreOptions writes the dialog's choices; before it, colour edits leave ClassOptions alone.
       [Fact]
       public void OnlyStoreOptionsWritesIntoClassOptions() {
          FrmOptions tForm = OpenOptions( SystemFonts.IconTitleFont );

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FontExport.Tests {
    public class StartTests {
-      // J1: OK prints what StoreOptions stored, and Info opens in the chosen font.
+      // OK prints what StoreOptions stored, and Info opens in the chosen font.
       [Fact]
       public void OkPrintsTheStoredOptionsAndInfoTakesTheChosenFont() {
          string sInfoFont;
@@ -17,7 +17,7 @@ namespace FontExport.Tests {
                      + "\nControlFont=Black\nForm=" + ColorTranslator.ToHtml( SystemColors.Control ) + "\nPanel=White\nUseFontSettings=True\nFont=DejaVu Serif, 10\n", sPrinted );
       }
 
-      // J1: Cancel stores and prints nothing, and Info opens in the start font.
+      // Cancel stores and prints nothing, and Info opens in the start font.
       [Fact]
       public void CancelPrintsNothingAndInfoTakesTheStartFont() {
          string sInfoFont;
