@@ -56,7 +56,7 @@ namespace FontExport {
          // SourceControl tells which one opened it. This copies the visible text, not the Tag
          // link.
          if( PopInfo.SourceControl is LinkLabel ) {
-            Clipboard.SetText( ((LinkLabel)PopInfo.SourceControl).Text );
+            Clipboard.SetText( PopInfo.SourceControl.Text );
          }
       }
 
