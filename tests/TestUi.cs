@@ -22,13 +22,13 @@ namespace FontExport.Tests {
          typeof( Control ).GetMethod( sMethod, BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( tControl, new object[] { tArgument } );
       }
 
-      // Answers the newest open form that bWanted picks, from a timer on this thread, while a modal
+      // Answers the newest open form that tWanted picks, from a timer on this thread, while a modal
       // dialog runs. After ten seconds with no such form, every open form is closed.
-      public static void Answer( Func<Form, bool> bWanted, Action<Form> tAnswer ) {
+      public static void Answer( Func<Form, bool> tWanted, Action<Form> tAnswer ) {
          Timer tTimer = new Timer { Interval = 200 };
          int nTicks = 0;
          tTimer.Tick += ( sender, e ) => {
-            Form tForm = Application.OpenForms.Cast<Form>().LastOrDefault( bWanted );
+            Form tForm = Application.OpenForms.Cast<Form>().LastOrDefault( tWanted );
             if( tForm != null || ++nTicks > 50 ) {
                tTimer.Dispose();
                if( tForm != null ) {
